@@ -24,20 +24,11 @@ namespace WindowsApplication1
             form.Dispose();
         }
 
-        private string Press(params string[] captions)
-        {
-            foreach (string caption in captions)
-            {
-                form.Controls.OfType<Button>().Single(b => b.Text == caption).PerformClick();
-            }
-            return form.Controls["display"].Text;
-        }
-
         /// <summary>
-        /// MsgBox is modal: a timer ticking inside its loop closes every window but Form1 and
-        /// counts it, so no test waits on a message box.
+        /// Presses the buttons with these captions. MsgBox is modal: a timer ticking inside its
+        /// loop closes every window but Form1 and counts it, so no test waits on a message box.
         /// </summary>
-        private string PressClosingMessages(params string[] captions)
+        private string Press(params string[] captions)
         {
             using (Timer timer = new Timer { Interval = 100 })
             {
@@ -50,8 +41,12 @@ namespace WindowsApplication1
                     }
                 };
                 timer.Start();
-                return Press(captions);
+                foreach (string caption in captions)
+                {
+                    form.Controls.OfType<Button>().Single(b => b.Text == caption).PerformClick();
+                }
             }
+            return form.Controls["display"].Text;
         }
 
         [Fact]
@@ -120,9 +115,9 @@ namespace WindowsApplication1
         [Fact]
         public void ErrorsShowAMessageAndPutZeroOnTheDisplay()
         {
-            Assert.Equal("0", PressClosingMessages("5", "/", "0", "="));
+            Assert.Equal("0", Press("5", "/", "0", "="));
             Assert.Equal(1, messageBoxes);
-            Assert.Equal("0", PressClosingMessages("4", "+/-", "sqrt"));
+            Assert.Equal("0", Press("4", "+/-", "sqrt"));
             Assert.Equal(2, messageBoxes);
         }
 
