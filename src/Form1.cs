@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -967,9 +968,9 @@ namespace WindowsApplication1
         }
         
         /// <summary>
-        /// This maps the double-to-string forms "NaN" and "Infinity" to "0" after telling the user.
-        /// Any other text is returned unchanged, so callers always get something to put on the
-        /// display.
+        /// This maps the double-to-string forms "NaN", "Infinity" and "-Infinity" to "0" after
+        /// telling the user. Any other text is returned unchanged, so callers always get something
+        /// to put on the display.
         /// </summary>
         public string output_check(string err)
         {
@@ -980,7 +981,7 @@ namespace WindowsApplication1
                 Microsoft.VisualBasic.Interaction.MsgBox("Error: cannot calculate number (NaN)", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 return "0";
             }
-            else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(err, "Infinity", false) == 0)
+            else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(err, "Infinity", false) == 0 | Microsoft.VisualBasic.CompilerServices.Operators.CompareString(err, "-Infinity", false) == 0)
             {
                 Microsoft.VisualBasic.Interaction.MsgBox("Error: Number too big/small for calculator to handle (possibly infinity)", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 return "0";
@@ -1000,24 +1001,25 @@ namespace WindowsApplication1
         {
             if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "+", false) == 0)
             {
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) + Conversion.Val(num2)));
+                num1 = output_check(Conversions.ToString(Conversion.Val(num1) + Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
                 return num1;
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "-", false) == 0)
             {
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) - Conversion.Val(num2)));
+                num1 = output_check(Conversions.ToString(Conversion.Val(num1) - Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
                 return num1;
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "*", false) == 0)
             {
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) * Conversion.Val(num2)));
+                num1 = output_check(Conversions.ToString(Conversion.Val(num1) * Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
                 return num1;
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "/", false) == 0)
             {
                 // Dividing doubles by zero gives Infinity or NaN rather than throwing. Those
-                // values become the text "Infinity" or "NaN", which output_check intercepts.
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) / Conversion.Val(num2)));
+                // values become the text "Infinity", "-Infinity" or "NaN", which output_check
+                // intercepts.
+                num1 = output_check(Conversions.ToString(Conversion.Val(num1) / Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
                 return num1;
             }
             
@@ -1039,6 +1041,11 @@ namespace WindowsApplication1
         {
             if (!(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(display.Text, "0", false) == 0 | Microsoft.VisualBasic.CompilerServices.Operators.CompareString(display.Text, "0", false) == 0))
             {
+                // Dropping the point lets "." be typed again in this number.
+                if (display.Text.EndsWith("."))
+                {
+                    has_decimal = false;
+                }
                 // The length is at least 1 here, because an empty display is always replaced by
                 // "0" at the end of this handler and by other handlers.
                 display.Text = display.Text.Remove(checked(display.Text.Length - 1));
@@ -1095,12 +1102,12 @@ namespace WindowsApplication1
             {
                 // The square root of a negative number is NaN, which output_check turns into "0"
                 // with a message.
-                display.Text = output_check(Conversions.ToString(Math.Sqrt(Conversion.Val(display.Text))));
+                display.Text = output_check(Conversions.ToString(Math.Sqrt(Conversion.Val(display.Text)), NumberFormatInfo.InvariantInfo));
             }
             else
             {
                 display.Text = calculate(Conversions.ToString(first_num), display.Text, Conversions.ToString(calc));
-                display.Text = output_check(Conversions.ToString(Math.Sqrt(Conversion.Val(display.Text))));
+                display.Text = output_check(Conversions.ToString(Math.Sqrt(Conversion.Val(display.Text)), NumberFormatInfo.InvariantInfo));
                 // Only first_num is cleared here. calc is cleared after the if/else, so both paths
                 // end with no pending operation.
                 first_num = "";
@@ -1302,9 +1309,9 @@ namespace WindowsApplication1
         /// </summary>
         private void Button15_Click(object sender, EventArgs e)
         {
-            if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(display.Text) != 0)
+            if (Conversion.Val(display.Text) != 0)
             {
-                display.Text = Conversions.ToString(-Conversion.Val(display.Text));
+                display.Text = Conversions.ToString(-Conversion.Val(display.Text), NumberFormatInfo.InvariantInfo);
             }
         }
 
@@ -1318,12 +1325,12 @@ namespace WindowsApplication1
             {
                 // The display is multiplied by itself rather than raised to a power. Very large
                 // inputs overflow to Infinity, which output_check reports and resets.
-                display.Text = output_check(Conversions.ToString(Conversion.Val(display.Text) * Conversion.Val(display.Text)));
+                display.Text = output_check(Conversions.ToString(Conversion.Val(display.Text) * Conversion.Val(display.Text), NumberFormatInfo.InvariantInfo));
             }
             else
             {
                 display.Text = calculate(Conversions.ToString(first_num), display.Text, Conversions.ToString(calc));
-                display.Text = output_check(Conversions.ToString(Conversion.Val(display.Text) * Conversion.Val(display.Text)));
+                display.Text = output_check(Conversions.ToString(Conversion.Val(display.Text) * Conversion.Val(display.Text), NumberFormatInfo.InvariantInfo));
                 first_num = "";
             }
             

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -68,6 +69,7 @@ namespace WindowsApplication1
             Assert.Equal("12", Press("1", "2", "7", "Back"));
             Assert.Equal("0", Press("Back", "Back"));
             Assert.Equal("0", Press("Back"));
+            Assert.Equal("1.2", Press("1", ".", "5", "Back", "Back", ".", "2"));
         }
 
         [Fact]
@@ -80,6 +82,16 @@ namespace WindowsApplication1
         public void OperatorsChainLeftToRightAndEqualsEndsTheChain()
         {
             Assert.Equal("5", Press("2", "+", "3", "*", "4", "-", "5", "/", "3", "="));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("1", Press("Clear", "1", "/", "4", "=", "*", "4", "="));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -102,6 +114,7 @@ namespace WindowsApplication1
             Assert.Equal("-12", Press("1", "2", "+/-"));
             Assert.Equal("12", Press("+/-"));
             Assert.Equal("0", Press("Clear", "+/-"));
+            Assert.Equal("-", Press("5", "+/-", "Back", "+/-"));
         }
 
         [Fact]
