@@ -1001,31 +1001,27 @@ namespace WindowsApplication1
         {
             if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "+", false) == 0)
             {
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) + Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
-                return num1;
+                return output_check(Conversions.ToString(Conversion.Val(num1) + Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "-", false) == 0)
             {
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) - Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
-                return num1;
+                return output_check(Conversions.ToString(Conversion.Val(num1) - Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "*", false) == 0)
             {
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) * Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
-                return num1;
+                return output_check(Conversions.ToString(Conversion.Val(num1) * Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(type, "/", false) == 0)
             {
                 // Dividing doubles by zero gives Infinity or NaN rather than throwing. Those
                 // values become the text "Infinity", "-Infinity" or "NaN", which output_check
                 // intercepts.
-                num1 = output_check(Conversions.ToString(Conversion.Val(num1) / Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
-                return num1;
+                return output_check(Conversions.ToString(Conversion.Val(num1) / Conversion.Val(num2), NumberFormatInfo.InvariantInfo));
             }
             
             // An operator other than the four listed yields "0" instead of an error. This includes
             // "" when "=" takes another path.
-            return Conversions.ToString(0);
+            return "0";
         }
 
         private void Form1_Load(object sender, EventArgs e)
