@@ -1077,7 +1077,7 @@ namespace WindowsApplication1
             // An operator is pending only while calc holds something other than "". The VB
             // comparison treats a never-assigned (null) calc as equal to "", so pressing "="
             // before any operator does nothing.
-            if (Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.CompilerServices.Operators.NotObject(Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectEqual(calc, "", false))))
+            if (!Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(calc, "", false))
             {
                 // This applies the pending operator to the stored left operand and the number on
                 // the display. For example, first_num "12", display "3" and calc "/" give "4".
