@@ -670,7 +670,7 @@ namespace WindowsApplication1
             //display
             //
             display.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            display.Font = new System.Drawing.Font("Verdana", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            display.Font = new System.Drawing.Font("Verdana", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             display.Location = new System.Drawing.Point(12, 14);
             display.MaxLength = 200;
             display.Name = "display";
@@ -700,7 +700,7 @@ namespace WindowsApplication1
             //
             //Button3
             //
-            Button3.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button3.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button3.Location = new System.Drawing.Point(78, 60);
             Button3.Name = "Button3";
             Button3.Size = new System.Drawing.Size(60, 50);
@@ -710,7 +710,7 @@ namespace WindowsApplication1
             //
             //Button4
             //
-            Button4.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button4.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button4.Location = new System.Drawing.Point(78, 115);
             Button4.Name = "Button4";
             Button4.Size = new System.Drawing.Size(60, 50);
@@ -720,7 +720,7 @@ namespace WindowsApplication1
             //
             //Button5
             //
-            Button5.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button5.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button5.Location = new System.Drawing.Point(78, 171);
             Button5.Name = "Button5";
             Button5.Size = new System.Drawing.Size(60, 50);
@@ -730,7 +730,7 @@ namespace WindowsApplication1
             //
             //Button6
             //
-            Button6.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button6.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button6.Location = new System.Drawing.Point(78, 226);
             Button6.Name = "Button6";
             Button6.Size = new System.Drawing.Size(60, 50);
@@ -740,7 +740,7 @@ namespace WindowsApplication1
             //
             //Button7
             //
-            Button7.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button7.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button7.Location = new System.Drawing.Point(144, 60);
             Button7.Name = "Button7";
             Button7.Size = new System.Drawing.Size(60, 50);
@@ -750,7 +750,7 @@ namespace WindowsApplication1
             //
             //Button8
             //
-            Button8.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button8.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button8.Location = new System.Drawing.Point(144, 116);
             Button8.Name = "Button8";
             Button8.Size = new System.Drawing.Size(60, 50);
@@ -760,7 +760,7 @@ namespace WindowsApplication1
             //
             //Button9
             //
-            Button9.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button9.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button9.Location = new System.Drawing.Point(144, 171);
             Button9.Name = "Button9";
             Button9.Size = new System.Drawing.Size(60, 50);
@@ -770,7 +770,7 @@ namespace WindowsApplication1
             //
             //Button10
             //
-            Button10.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button10.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button10.Location = new System.Drawing.Point(144, 226);
             Button10.Name = "Button10";
             Button10.Size = new System.Drawing.Size(60, 50);
@@ -780,7 +780,7 @@ namespace WindowsApplication1
             //
             //Button11
             //
-            Button11.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button11.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button11.Location = new System.Drawing.Point(276, 226);
             Button11.Name = "Button11";
             Button11.Size = new System.Drawing.Size(126, 50);
@@ -790,7 +790,7 @@ namespace WindowsApplication1
             //
             //Button12
             //
-            Button12.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button12.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button12.Location = new System.Drawing.Point(276, 171);
             Button12.Name = "Button12";
             Button12.Size = new System.Drawing.Size(60, 50);
@@ -800,7 +800,7 @@ namespace WindowsApplication1
             //
             //Button13
             //
-            Button13.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button13.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button13.Location = new System.Drawing.Point(276, 116);
             Button13.Name = "Button13";
             Button13.Size = new System.Drawing.Size(60, 50);
@@ -810,7 +810,7 @@ namespace WindowsApplication1
             //
             //Button14
             //
-            Button14.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button14.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button14.Location = new System.Drawing.Point(276, 60);
             Button14.Name = "Button14";
             Button14.Size = new System.Drawing.Size(60, 50);
@@ -820,7 +820,7 @@ namespace WindowsApplication1
             //
             //Button15
             //
-            Button15.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button15.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button15.Location = new System.Drawing.Point(210, 226);
             Button15.Name = "Button15";
             Button15.Size = new System.Drawing.Size(60, 50);
@@ -830,7 +830,7 @@ namespace WindowsApplication1
             //
             //Button16
             //
-            Button16.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button16.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button16.Location = new System.Drawing.Point(210, 171);
             Button16.Name = "Button16";
             Button16.Size = new System.Drawing.Size(60, 50);
@@ -840,7 +840,7 @@ namespace WindowsApplication1
             //
             //Button17
             //
-            Button17.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button17.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button17.Location = new System.Drawing.Point(210, 115);
             Button17.Name = "Button17";
             Button17.Size = new System.Drawing.Size(60, 50);
@@ -850,7 +850,7 @@ namespace WindowsApplication1
             //
             //Button18
             //
-            Button18.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button18.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button18.Location = new System.Drawing.Point(210, 60);
             Button18.Name = "Button18";
             Button18.Size = new System.Drawing.Size(60, 50);
@@ -860,7 +860,7 @@ namespace WindowsApplication1
             //
             //Button19
             //
-            Button19.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button19.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button19.Location = new System.Drawing.Point(342, 60);
             Button19.Name = "Button19";
             Button19.Size = new System.Drawing.Size(60, 50);
@@ -870,7 +870,7 @@ namespace WindowsApplication1
             //
             //Button20
             //
-            Button20.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button20.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button20.Location = new System.Drawing.Point(342, 116);
             Button20.Name = "Button20";
             Button20.Size = new System.Drawing.Size(60, 50);
@@ -880,7 +880,7 @@ namespace WindowsApplication1
             //
             //Button21
             //
-            Button21.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button21.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button21.Location = new System.Drawing.Point(342, 172);
             Button21.Name = "Button21";
             Button21.Size = new System.Drawing.Size(60, 50);
@@ -890,7 +890,7 @@ namespace WindowsApplication1
             //
             //Button23
             //
-            Button23.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button23.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button23.Location = new System.Drawing.Point(408, 60);
             Button23.Name = "Button23";
             Button23.Size = new System.Drawing.Size(60, 50);
@@ -900,7 +900,7 @@ namespace WindowsApplication1
             //
             //Button24
             //
-            Button24.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button24.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button24.Location = new System.Drawing.Point(408, 116);
             Button24.Name = "Button24";
             Button24.Size = new System.Drawing.Size(60, 50);
@@ -910,7 +910,7 @@ namespace WindowsApplication1
             //
             //Button25
             //
-            Button25.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button25.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button25.Location = new System.Drawing.Point(408, 172);
             Button25.Name = "Button25";
             Button25.Size = new System.Drawing.Size(60, 50);
@@ -920,7 +920,7 @@ namespace WindowsApplication1
             //
             //Button26
             //
-            Button26.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            Button26.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button26.Location = new System.Drawing.Point(408, 228);
             Button26.Name = "Button26";
             Button26.Size = new System.Drawing.Size(60, 50);
