@@ -1035,7 +1035,7 @@ namespace WindowsApplication1
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
-            if (!(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(display.Text, "0", false) == 0 | Microsoft.VisualBasic.CompilerServices.Operators.CompareString(display.Text, "0", false) == 0))
+            if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(display.Text, "0", false) != 0)
             {
                 // Dropping the point lets "." be typed again in this number.
                 if (display.Text.EndsWith("."))
