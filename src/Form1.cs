@@ -1245,8 +1245,8 @@ namespace WindowsApplication1
 
         /// <summary>
         /// A point is appended only while has_decimal is false, which limits each number to one
-        /// point. The flag starts null, and the VB comparison does not treat null as equal to
-        /// false, so it is first armed by Clear or by an operator.
+        /// point. The flag starts null, which the VB comparison treats as equal to false, so "." is
+        /// taken from the start.
         /// </summary>
         private void Button10_Click(object sender, EventArgs e)
         {
